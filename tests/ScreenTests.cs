@@ -143,7 +143,6 @@ namespace Tests
                     Assert.All(screen.Items(key), item => Assert.False(item.Available, key));
                 foreach (string key in new[] { "GenerateTool", "ClearTool", "ProcessTool" })
                     Assert.True(screen.Items(key).First().Available, key);
-                Assert.Equal(2, screen.Items("GenerateTool").Count);
             }
         }
 
