@@ -96,7 +96,7 @@ namespace Erp.Proxy.Proc
         public APBillsOfExchangePostDataSet GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             (string ProcessName, APBillsOfExchangePostDataSet Params) task;
-            return AgentTasks.TryGetValue(agentID + "/" + agentSchedNum + "/" + agentTaskNum, out task) ? Copy(task.Params) : new APBillsOfExchangePostDataSet();
+            return AgentTasks.TryGetValue(AgentKey(agentID, agentSchedNum, agentTaskNum), out task) ? Copy(task.Params) : new APBillsOfExchangePostDataSet();
         }
 
         public string GetTokenList(string tokenDataType)
@@ -117,7 +117,7 @@ namespace Erp.Proxy.Proc
 
         public void SubmitToAgent(APBillsOfExchangePostDataSet ds, string agentID, long agentSchedNum, int agentTaskNum, string processName)
         {
-            AgentTasks[agentID + "/" + agentSchedNum + "/" + agentTaskNum] = (processName, Copy(ds));
+            AgentTasks[AgentKey(agentID, agentSchedNum, agentTaskNum)] = (processName, Copy(ds));
         }
 
         public void SaveProcessTask(string processName, APBillsOfExchangePostDataSet ds)
@@ -130,6 +130,11 @@ namespace Erp.Proxy.Proc
             (string ProcessName, APBillsOfExchangePostDataSet Params) task;
             if (ProcessTasks.TryGetValue(ProcessKey(ds), out task))
                 ds.APBillsOfExchangePostParam.Rows[0].ItemArray = task.Params.APBillsOfExchangePostParam.Rows[0].ItemArray;
+        }
+
+        static string AgentKey(string agentID, long agentSchedNum, int agentTaskNum)
+        {
+            return string.Join("/", agentID, agentSchedNum, agentTaskNum);
         }
 
         static string ProcessKey(APBillsOfExchangePostDataSet ds)
