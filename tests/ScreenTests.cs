@@ -208,7 +208,7 @@ namespace Tests
 
             APBillsOfExchangePostAdapter withoutRow = ConnectedAdapter();
             withoutRow.GetParamsFromAgent("SystemAgent", 6, 1);
-            Assert.Equal(0, withoutRow.ProcData.APBillsOfExchangePostParam.Count);
+            Assert.Equal("G-A", withoutRow.ProcData.APBillsOfExchangePostParam.Rows[0]["GroupID"]);
         }
 
         [Fact]

@@ -114,9 +114,9 @@ namespace Erp.Adapters
             try
             {
                 APBillsOfExchangePostDataSet newData = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // Agent parameters replace the local ones only when the param table already holds
-                // rows; otherwise the fetched data is discarded.
-                if (this.procData.APBillsOfExchangePostParam.Count > 0)
+                // Agent parameters replace the local ones only when the agent returned rows;
+                // otherwise the local parameters stay as they are.
+                if (newData.APBillsOfExchangePostParam.Count > 0)
                 {
                     procData.Clear();
                     procData.Merge(newData, false, System.Data.MissingSchemaAction.Ignore);
