@@ -41,15 +41,11 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
 
         #region Component Designer generated code
 
-        private Ice.Lib.Framework.EpiLabel lblInvoiceNum;
+        private Ice.Lib.Framework.EpiLabel lblGroupID;
 
         private Ice.Lib.Framework.EpiGroupBox grpFilter;
 
-        /// <summary>
-        /// Despite its name, this box edits the GroupID column of the ProcParam view through its
-        /// binding; renaming the field does not change what it edits.
-        /// </summary>
-        public Ice.Lib.Framework.EpiTextBox txtInvoiceNum;
+        public Ice.Lib.Framework.EpiTextBox txtGroupID;
 
         /// <summary> 
         /// Required method for Designer support - do not modify 
@@ -60,48 +56,48 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DetailPanel));
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
-            this.txtInvoiceNum = new Ice.Lib.Framework.EpiTextBox();
-            this.lblInvoiceNum = new Ice.Lib.Framework.EpiLabel();
+            this.txtGroupID = new Ice.Lib.Framework.EpiTextBox();
+            this.lblGroupID = new Ice.Lib.Framework.EpiLabel();
             this.grpFilter = new Ice.Lib.Framework.EpiGroupBox();
-            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNum)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupID)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grpFilter)).BeginInit();
             this.grpFilter.SuspendLayout();
             this.SuspendLayout();
             // 
-            // txtInvoiceNum
+            // txtGroupID
             // 
             resources.ApplyResources(appearance1, "appearance1");
             resources.ApplyResources(appearance1.FontData, "appearance1.FontData");
             appearance1.ForceApplyResources = "|FontData";
-            this.txtInvoiceNum.Appearance = appearance1;
-            this.txtInvoiceNum.AutoSize = false;
-            this.txtInvoiceNum.DBColumn = "GroupID";
-            this.txtInvoiceNum.EpiBinding = "ProcParam.GroupID";
-            this.txtInvoiceNum.EpiGuid = "968fbf82-075e-4309-a0c5-4135f97f3223";
-            this.txtInvoiceNum.EpiLabel = "lblInvoiceNum";
-            this.txtInvoiceNum.Location = new System.Drawing.Point(168, 18);
-            this.txtInvoiceNum.Name = "txtInvoiceNum";
-            this.txtInvoiceNum.Size = new System.Drawing.Size(136, 20);
-            this.txtInvoiceNum.TabIndex = 1;
+            this.txtGroupID.Appearance = appearance1;
+            this.txtGroupID.AutoSize = false;
+            this.txtGroupID.DBColumn = "GroupID";
+            this.txtGroupID.EpiBinding = "ProcParam.GroupID";
+            this.txtGroupID.EpiGuid = "968fbf82-075e-4309-a0c5-4135f97f3223";
+            this.txtGroupID.EpiLabel = "lblGroupID";
+            this.txtGroupID.Location = new System.Drawing.Point(168, 18);
+            this.txtGroupID.Name = "txtGroupID";
+            this.txtGroupID.Size = new System.Drawing.Size(136, 20);
+            this.txtGroupID.TabIndex = 1;
             // 
-            // lblInvoiceNum
+            // lblGroupID
             // 
             resources.ApplyResources(appearance2, "appearance2");
             resources.ApplyResources(appearance2.FontData, "appearance2.FontData");
             appearance2.ForceApplyResources = "|FontData";
-            this.lblInvoiceNum.Appearance = appearance2;
-            this.lblInvoiceNum.EpiGuid = "52e8b4d4-5b7c-486f-b55f-10f01675bbce";
-            this.lblInvoiceNum.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.lblInvoiceNum.Location = new System.Drawing.Point(78, 18);
-            this.lblInvoiceNum.Name = "lblInvoiceNum";
-            this.lblInvoiceNum.Size = new System.Drawing.Size(88, 20);
-            this.lblInvoiceNum.TabIndex = 0;
-            resources.ApplyResources(this.lblInvoiceNum, "lblInvoiceNum");
+            this.lblGroupID.Appearance = appearance2;
+            this.lblGroupID.EpiGuid = "52e8b4d4-5b7c-486f-b55f-10f01675bbce";
+            this.lblGroupID.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.lblGroupID.Location = new System.Drawing.Point(78, 18);
+            this.lblGroupID.Name = "lblGroupID";
+            this.lblGroupID.Size = new System.Drawing.Size(88, 20);
+            this.lblGroupID.TabIndex = 0;
+            resources.ApplyResources(this.lblGroupID, "lblGroupID");
             // 
             // grpFilter
             // 
-            this.grpFilter.Controls.Add(this.txtInvoiceNum);
-            this.grpFilter.Controls.Add(this.lblInvoiceNum);
+            this.grpFilter.Controls.Add(this.txtGroupID);
+            this.grpFilter.Controls.Add(this.lblGroupID);
             this.grpFilter.EpiGuid = "b6a92785-32bc-4d92-a116-a81e5032316c";
             this.grpFilter.Location = new System.Drawing.Point(6, 6);
             this.grpFilter.Name = "grpFilter";
@@ -115,7 +111,7 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             this.Name = "DetailPanel";
             this.Size = new System.Drawing.Size(414, 60);
             this.Controls.SetChildIndex(this.grpFilter, 0);
-            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNum)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grpFilter)).EndInit();
             this.grpFilter.ResumeLayout(false);
             this.ResumeLayout(false);
