@@ -236,8 +236,8 @@ namespace Ice.Lib.Framework
 
         protected abstract string adapterGetTokenList(string tokenDataType);
         protected abstract void adapterRunDirect();
-        protected abstract void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum);
-        protected abstract void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum);
+        protected abstract void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum);
+        protected abstract void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum);
         protected abstract void adapterClearDataSets();
         protected abstract bool adapterGetNewParameters();
         protected abstract void adapterGetParamTaskDef();
@@ -257,14 +257,14 @@ namespace Ice.Lib.Framework
                 StatusPanel.Text = action + " done";
         }
 
-        public void SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public void SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapterSubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+            adapterSubmitToAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
-        public void GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public void GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapterGetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapterGetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
         public void GetParamTaskDef(string company, string systemCode, string processID, int taskNum)
@@ -485,10 +485,10 @@ namespace Ice.UI.FormFunctions
         public long angetSchedNum;
         public int agentTaskNum;
 
-        public ReportArgs(string agentID, long angetSchedNum, int agentTaskNum)
+        public ReportArgs(string agentID, long agentSchedNum, int agentTaskNum)
         {
             this.agentID = agentID;
-            this.angetSchedNum = angetSchedNum;
+            this.angetSchedNum = agentSchedNum;
             this.agentTaskNum = agentTaskNum;
         }
     }

@@ -108,12 +108,12 @@ namespace Erp.Adapters
             return success;
         }
 
-        public bool GetParamsFromAgent(string agentID, Int64 angetSchedNum, Int32 agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, Int64 agentSchedNum, Int32 agentTaskNum)
         {
             bool success = true;
             try
             {
-                APBillsOfExchangePostDataSet newData = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                APBillsOfExchangePostDataSet newData = procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 // Agent parameters replace the local ones only when the agent returned rows;
                 // otherwise the local parameters stay as they are.
                 if (newData.APBillsOfExchangePostParam.Count > 0)
@@ -159,14 +159,14 @@ namespace Erp.Adapters
             return success;
         }
 
-        public bool SubmitToAgent(String agentID, Int64 angetSchedNum, Int32 agentTaskNum)
+        public bool SubmitToAgent(String agentID, Int64 agentSchedNum, Int32 agentTaskNum)
         {
             bool success = true;
             try
             {
                 // Same process name as in SaveProcessTask; changing one without the other makes
                 // the two calls pass different names.
-                procBO.SubmitToAgent(this.procData, agentID, angetSchedNum, agentTaskNum, "Erp.UIProc.APBillsOfExchangePost");
+                procBO.SubmitToAgent(this.procData, agentID, agentSchedNum, agentTaskNum, "Erp.UIProc.APBillsOfExchangePost");
             }
             catch
             {

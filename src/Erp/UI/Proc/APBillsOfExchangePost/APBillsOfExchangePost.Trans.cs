@@ -61,14 +61,14 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             adapter.RunDirect();
         }
 
-        protected override void adapterSubmitToAgent(String agentID, Int64 angetSchedNum, Int32 agentTaskNum)
+        protected override void adapterSubmitToAgent(String agentID, Int64 agentSchedNum, Int32 agentTaskNum)
         {
-            adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
-        protected override void adapterGetParamsFromAgent(string agentID, Int64 angetSchedNum, Int32 agentTaskNum)
+        protected override void adapterGetParamsFromAgent(string agentID, Int64 agentSchedNum, Int32 agentTaskNum)
         {
-            adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
         public string CurGroupID
