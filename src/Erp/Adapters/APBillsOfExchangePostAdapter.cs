@@ -132,16 +132,7 @@ namespace Erp.Adapters
 
         public string GetTokenList(string tokenDataType)
         {
-            string success = "";
-            try
-            {
-                success = procBO.GetTokenList(tokenDataType);
-            }
-            catch
-            {
-                throw;
-            }
-            return success;
+            return procBO.GetTokenList(tokenDataType);
         }
 
         public bool RunDirect()

@@ -116,9 +116,7 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
 
         protected override bool adapterGetNewParameters()
         {
-            bool success = true;
-            success = adapter.GetNewParameters();
-            return success;
+            return adapter.GetNewParameters();
         }
 
         protected override void adapterGetParamTaskDef()
