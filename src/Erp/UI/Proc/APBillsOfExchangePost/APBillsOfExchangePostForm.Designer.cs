@@ -141,15 +141,15 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool34 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveCustomTool");
             Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool2 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("CustomizeTool", "");
             Infragistics.Win.UltraWinToolbars.ButtonTool logoTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("logoTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool35 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool36 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool37 = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool36 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool37 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool38 = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool PrimarySearchTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrimarySearchTool");
             Infragistics.Win.Appearance appearance17i = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool40 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool NewMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("NewMenuTool");
             Infragistics.Win.UltraWinToolbars.ControlContainerTool NavigationTool = new Infragistics.Win.UltraWinToolbars.ControlContainerTool("NavigationTool");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool controlContainerTool2 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool13 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool14 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FavoritesMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool ActionsMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ActionsMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool SaveMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("SaveMenuTool");
@@ -385,12 +385,12 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             stateButtonTool2.ForceApplyResources = "SharedPropsInternal";
             resources.ApplyResources(logoTool.SharedPropsInternal, "buttonTool35.SharedPropsInternal");
             logoTool.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool35.SharedPropsInternal, "buttonTool36.SharedPropsInternal");
-            buttonTool35.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool36.SharedPropsInternal, "buttonTool37.SharedPropsInternal");
+            resources.ApplyResources(buttonTool36.SharedPropsInternal, "buttonTool36.SharedPropsInternal");
             buttonTool36.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool37.SharedPropsInternal, "buttonTool38.SharedPropsInternal");
+            resources.ApplyResources(buttonTool37.SharedPropsInternal, "buttonTool37.SharedPropsInternal");
             buttonTool37.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(buttonTool38.SharedPropsInternal, "buttonTool38.SharedPropsInternal");
+            buttonTool38.ForceApplyResources = "SharedPropsInternal";
             appearance17i.Image = resources.GetObject("appearance17.Image");
             PrimarySearchTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance17i;
             PrimarySearchTool.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageOnlyOnToolbars;
@@ -399,10 +399,10 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             NewMenuTool.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Segmented;
             resources.ApplyResources(NavigationTool.SharedPropsInternal, "controlContainerTool1.SharedPropsInternal");
             NavigationTool.ForceApplyResources = "SharedPropsInternal";
-            controlContainerTool2.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
-            resources.ApplyResources(controlContainerTool2.SharedPropsInternal, "popupMenuTool13.SharedPropsInternal");
-            controlContainerTool2.SharedPropsInternal.Visible = false;
-            controlContainerTool2.ForceApplyResources = "SharedPropsInternal";
+            popupMenuTool13.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
+            resources.ApplyResources(popupMenuTool13.SharedPropsInternal, "popupMenuTool13.SharedPropsInternal");
+            popupMenuTool13.SharedPropsInternal.Visible = false;
+            popupMenuTool13.ForceApplyResources = "SharedPropsInternal";
             popupMenuTool14.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
             resources.ApplyResources(popupMenuTool14.SharedPropsInternal, "popupMenuTool14.SharedPropsInternal");
             popupMenuTool14.SharedPropsInternal.Visible = false;
@@ -436,14 +436,14 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             buttonTool34,
             stateButtonTool2,
             logoTool,
-            buttonTool35,
             buttonTool36,
             buttonTool37,
+            buttonTool38,
             PrimarySearchTool,
             buttonTool40,
             NewMenuTool,
             NavigationTool,
-            controlContainerTool2,
+            popupMenuTool13,
             popupMenuTool14,
             ActionsMenuTool,
             SaveMenuTool,
