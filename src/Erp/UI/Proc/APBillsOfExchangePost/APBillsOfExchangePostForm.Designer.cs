@@ -106,7 +106,7 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool10 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("HelpMenu");
             Infragistics.Win.UltraWinToolbars.ButtonTool AboutTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("AboutTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool19 = new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
-            Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool20 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveTool");
             Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
@@ -145,7 +145,7 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool37 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool38 = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool PrimarySearchTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrimarySearchTool");
-            Infragistics.Win.Appearance appearance17i = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool40 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool NewMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("NewMenuTool");
             Infragistics.Win.UltraWinToolbars.ControlContainerTool NavigationTool = new Infragistics.Win.UltraWinToolbars.ControlContainerTool("NavigationTool");
@@ -301,8 +301,8 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             // 
             // buttonTool19
             // 
-            appearance17.Image = 0;
-            buttonTool19.SharedPropsInternal.AppearancesLarge.Appearance = appearance17;
+            appearance1.Image = 0;
+            buttonTool19.SharedPropsInternal.AppearancesLarge.Appearance = appearance1;
             appearance2.Image = 0;
             buttonTool19.SharedPropsInternal.AppearancesSmall.Appearance = appearance2;
             resources.ApplyResources(buttonTool19.SharedPropsInternal, "buttonTool19.SharedPropsInternal");
@@ -391,8 +391,8 @@ namespace Erp.UI.Proc.APBillsOfExchangePost
             buttonTool37.ForceApplyResources = "SharedPropsInternal";
             resources.ApplyResources(buttonTool38.SharedPropsInternal, "buttonTool38.SharedPropsInternal");
             buttonTool38.ForceApplyResources = "SharedPropsInternal";
-            appearance17i.Image = resources.GetObject("appearance17.Image");
-            PrimarySearchTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance17i;
+            appearance17.Image = resources.GetObject("appearance17.Image");
+            PrimarySearchTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance17;
             PrimarySearchTool.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageOnlyOnToolbars;
             resources.ApplyResources(buttonTool40.SharedPropsInternal, "buttonTool40.SharedPropsInternal");
             buttonTool40.ForceApplyResources = "SharedPropsInternal";
