@@ -1,5 +1,4 @@
 using System;
-using Erp.UI.Proc.APBillsOfExchangePost;
 
 namespace Erp.UI.Proc.APBillsOfExchangePost
 {
